@@ -7,6 +7,93 @@ namespace LinqToEmf {
     
     
     /// <summary>
+    /// The key is CategoryID. Only the key is mapped here.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="db", Name="Category")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Category : EntityObject {
+        private int _CategoryID;
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int CategoryID {
+            get {
+                return _CategoryID;
+            }
+            set {
+                if ((_CategoryID != value)) {
+                    this.ReportPropertyChanging("CategoryID");
+                    _CategoryID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("CategoryID");
+                }
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The key is OrderID. Only the key is mapped here.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="db", Name="Order")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Order : EntityObject {
+        private int _OrderID;
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int OrderID {
+            get {
+                return _OrderID;
+            }
+            set {
+                if ((_OrderID != value)) {
+                    this.ReportPropertyChanging("OrderID");
+                    _OrderID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("OrderID");
+                }
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The key is OrderID plus ProductID. Only the key is mapped here.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="db", Name="Order_Detail")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Order_Detail : EntityObject {
+        private int _OrderID;
+        private int _ProductID;
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int OrderID {
+            get {
+                return _OrderID;
+            }
+            set {
+                if ((_OrderID != value)) {
+                    this.ReportPropertyChanging("OrderID");
+                    _OrderID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("OrderID");
+                }
+            }
+        }
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int ProductID {
+            get {
+                return _ProductID;
+            }
+            set {
+                if ((_ProductID != value)) {
+                    this.ReportPropertyChanging("ProductID");
+                    _ProductID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ProductID");
+                }
+            }
+        }
+    }
+    
+    /// <summary>
     /// Maps to the "Product" entity type in the "db" model namespace, so this name must match the
     /// model. IsReference=true makes data-contract serialization keep object identity, so a graph
     /// where Product and its Category, Supplier or Order_Details point back to each other writes
@@ -826,6 +913,54 @@ namespace LinqToEmf {
                 this.ReportPropertyChanging("Subtotal");
                 _Subtotal = StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Subtotal");
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The key is SupplierID. Only the key is mapped here.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="db", Name="Supplier")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Supplier : EntityObject {
+        private int _SupplierID;
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public int SupplierID {
+            get {
+                return _SupplierID;
+            }
+            set {
+                if ((_SupplierID != value)) {
+                    this.ReportPropertyChanging("SupplierID");
+                    _SupplierID = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("SupplierID");
+                }
+            }
+        }
+    }
+    
+    /// <summary>
+    /// The key is TerritoryID, which rejects null. Only the key is mapped here.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="db", Name="Territory")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Territory : EntityObject {
+        private string _TerritoryID;
+        [DataMemberAttribute()]
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        public string TerritoryID {
+            get {
+                return _TerritoryID;
+            }
+            set {
+                if ((_TerritoryID != value)) {
+                    this.ReportPropertyChanging("TerritoryID");
+                    _TerritoryID = StructuralObject.SetValidValue(value, false);
+                    this.ReportPropertyChanged("TerritoryID");
+                }
             }
         }
     }
