@@ -1,3 +1,10 @@
+[assembly: System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("db", "FK_Products_Categories", "Categories", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LinqToEmf.Category), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LinqToEmf.Product))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("db", "FK_Products_Suppliers", "Suppliers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LinqToEmf.Supplier), "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LinqToEmf.Product))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("db", "FK_Order_Details_Products", "Products", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LinqToEmf.Product), "Order_Details", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LinqToEmf.Order_Detail))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("db", "FK_Territories_Region", "Region", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(LinqToEmf.Region), "Territories", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LinqToEmf.Territory))]
+[assembly: System.Data.Objects.DataClasses.EdmRelationshipAttribute("db", "FK_Orders_Shippers", "Shippers", System.Data.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(LinqToEmf.Shipper), "Orders", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(LinqToEmf.Order))]
+
 namespace LinqToEmf {
     using System;
     using System.ComponentModel;
